@@ -142,8 +142,9 @@ namespace MS842P_GenerateSettings
             postambleTextBox.Text = postambleStringBuilder.ToString();
 
             index = 36;
-            // Both 0xFF and 0x00 count as "no find byte", so the text box keeps whatever it held
-            // before.
+            // Both 0xFF and 0x00 count as "no find byte" (or "no replace byte"), which leaves that
+            // text box empty.
+            findTextBox.Text = replaceTextBox.Text = String.Empty;
             if ((settings[index] != 0xFF) && (settings[index] != 0x00))
             {
                 StringBuilder findStringBuilder = new StringBuilder();
@@ -511,6 +512,11 @@ namespace MS842P_GenerateSettings
             {
                 settingStringTextBox.Text = string.Empty;
             }
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
