@@ -15,6 +15,10 @@ namespace MS842P_GenerateSettings.Tests
     public class Form1Tests
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly string[] Lists = { "bufferMode", "dongleMode", "connectTime", "engineScanMode", "comboBoxTerminator",
+            "kbBlockDelay", "kbCharDelay", "kbCase", "kbLanguage", "kbNumKeypad" };
+        static readonly string[] Checkboxes = { "connectionBeepCheckbox", "goodReadBeepCheckbox", "powerSavingCheckbox" };
+        static readonly string[] Boxes = { "preambleTextBox", "postambleTextBox", "findTextBox", "replaceTextBox" };
 
         static T Get<T>(Form1 form, string name)
         {
@@ -97,12 +101,11 @@ namespace MS842P_GenerateSettings.Tests
         {
             using (Form1 form = new Form1())
             {
-                foreach (string name in new[] { "bufferMode", "dongleMode", "connectTime", "engineScanMode", "comboBoxTerminator",
-                    "kbBlockDelay", "kbCharDelay", "kbCase", "kbLanguage", "kbNumKeypad" })
+                foreach (string name in Lists)
                     Assert.Equal(0, Get<ComboBox>(form, name).SelectedIndex);
-                foreach (string name in new[] { "connectionBeepCheckbox", "goodReadBeepCheckbox", "powerSavingCheckbox" })
+                foreach (string name in Checkboxes)
                     Assert.True(Get<CheckBox>(form, name).Checked);
-                foreach (string name in new[] { "preambleTextBox", "postambleTextBox", "findTextBox", "replaceTextBox" })
+                foreach (string name in Boxes)
                     Assert.Equal("", Get<TextBox>(form, name).Text);
                 Assert.True(Get<RadioButton>(form, "QRCodeRadioButton").Checked);
             }
@@ -180,20 +183,17 @@ namespace MS842P_GenerateSettings.Tests
         [Fact]
         public void SaveThenOpenKeepsEveryField()
         {
-            string[] lists = { "bufferMode", "dongleMode", "connectTime", "engineScanMode", "comboBoxTerminator",
-                "kbBlockDelay", "kbCharDelay", "kbCase", "kbLanguage", "kbNumKeypad" };
             int[] chosen = { 2, 1, 3, 1, 3, 5, 5, 2, 12, 1 };
-            string[] boxes = { "preambleTextBox", "postambleTextBox", "findTextBox", "replaceTextBox" };
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ms842p");
             using (Form1 form = ShowForm())
             {
-                for (int i = 0; i < lists.Length; i++)
-                    Get<ComboBox>(form, lists[i]).SelectedIndex = chosen[i];
-                foreach (string name in new[] { "connectionBeepCheckbox", "goodReadBeepCheckbox", "powerSavingCheckbox" })
+                for (int i = 0; i < Lists.Length; i++)
+                    Get<ComboBox>(form, Lists[i]).SelectedIndex = chosen[i];
+                foreach (string name in Checkboxes)
                     Get<CheckBox>(form, name).Checked = false;
                 string[] texts = { "\\80AB", "\\0D", "a", "\\0A" };
-                for (int i = 0; i < boxes.Length; i++)
-                    Get<TextBox>(form, boxes[i]).Text = texts[i];
+                for (int i = 0; i < Boxes.Length; i++)
+                    Get<TextBox>(form, Boxes[i]).Text = texts[i];
                 Get<TextBox>(form, "settingNameTextBox").Text = "Warehouse";
 
                 Assert.Equal("Warehouse", ChooseFile(() => Click(form, "saveToolStripMenuItem"), path));
@@ -209,13 +209,13 @@ namespace MS842P_GenerateSettings.Tests
             using (Form1 form = ShowForm())
             {
                 ChooseFile(() => Click(form, "openToolStripMenuItem"), path);
-                for (int i = 0; i < lists.Length; i++)
-                    Assert.Equal(chosen[i], Get<ComboBox>(form, lists[i]).SelectedIndex);
-                foreach (string name in new[] { "connectionBeepCheckbox", "goodReadBeepCheckbox", "powerSavingCheckbox" })
+                for (int i = 0; i < Lists.Length; i++)
+                    Assert.Equal(chosen[i], Get<ComboBox>(form, Lists[i]).SelectedIndex);
+                foreach (string name in Checkboxes)
                     Assert.False(Get<CheckBox>(form, name).Checked);
                 string[] shown = { "\\80\\41\\42", "\\0D", "\\61", "\\0A" };
-                for (int i = 0; i < boxes.Length; i++)
-                    Assert.Equal(shown[i], Get<TextBox>(form, boxes[i]).Text);
+                for (int i = 0; i < Boxes.Length; i++)
+                    Assert.Equal(shown[i], Get<TextBox>(form, Boxes[i]).Text);
                 Assert.Equal(Path.GetFileName(path), Get<TextBox>(form, "settingNameTextBox").Text);
             }
             File.Delete(path);
