@@ -360,7 +360,16 @@ namespace MS842P_GenerateSettings
             if (CreateSettingFromGui())
             {
                  settingStringTextBox.Text = String.Empty;
+                 // The previous codes' controls and images are disposed once they leave the panel.
+                 Control[] oldControls = new Control[CodePanel.Controls.Count];
+                 CodePanel.Controls.CopyTo(oldControls, 0);
                  CodePanel.Controls.Clear();
+                 foreach (Control oldControl in oldControls)
+                 {
+                     if (oldControl is PictureBox)
+                         ((PictureBox)oldControl).Image.Dispose();
+                     oldControl.Dispose();
+                 }
                 if (QRCodeRadioButton.Checked)
                 {
                     int length = 38;
@@ -546,12 +555,16 @@ namespace MS842P_GenerateSettings
                         myStream.Read(settingsByteArray, 0, settingsByteArray.Length);
                         InitialGui(settingsByteArray);
                         settingNameTextBox.Text = Path.GetFileName(openFileDialog1.FileName);
-                        myStream.Close();
                     }
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("Error: Could not read file from disk. Original error: " + ex.Message);
+                }
+                finally
+                {
+                    if (myStream != null)
+                        myStream.Close();
                 }
             }
         }
@@ -612,6 +625,7 @@ namespace MS842P_GenerateSettings
             // The height is width times the page's own aspect ratio, so the bitmap is scaled
             // without distortion.
             e.Graphics.DrawImage(bitmap, marginBounds.Left, marginBounds.Top, marginBounds.Width, ratio * marginBounds.Width);
+            bitmap.Dispose();
 
         }
 
