@@ -173,7 +173,7 @@ namespace MS842P_GenerateSettings
         {
             int i;
             int value;
-            string stringBuilder;
+            string hexDigits;
             char[] charArray;
             // reset the settings
             for (i = 0; i < settingsByteArray.Length; i++)
@@ -218,10 +218,10 @@ namespace MS842P_GenerateSettings
                     {
                         // When fewer than two characters follow the backslash, this throws and the
                         // input is reported as invalid hex.
-                        stringBuilder = new string(charArray, j, 2);
+                        hexDigits = new string(charArray, j, 2);
                         // Together with the loop's j++, this steps past both hex digits.
                         j++;
-                        settingsByteArray[i++] = Convert.ToByte(stringBuilder, 16);
+                        settingsByteArray[i++] = Convert.ToByte(hexDigits, 16);
                     }
                     catch
                     {
@@ -253,9 +253,9 @@ namespace MS842P_GenerateSettings
                     j++;
                     try
                     {
-                        stringBuilder = new string(charArray, j, 2);
+                        hexDigits = new string(charArray, j, 2);
                         j++;
-                        settingsByteArray[i++] = Convert.ToByte(stringBuilder, 16);
+                        settingsByteArray[i++] = Convert.ToByte(hexDigits, 16);
                     }
                     catch
                     {
@@ -296,10 +296,10 @@ namespace MS842P_GenerateSettings
 
                     if (findCharArray[0].Equals('\\'))
                     {
-                        stringBuilder = new string(findCharArray, 1, 2);
+                        hexDigits = new string(findCharArray, 1, 2);
                         try
                         {
-                            settingsByteArray[i++] = Convert.ToByte(stringBuilder, 16);
+                            settingsByteArray[i++] = Convert.ToByte(hexDigits, 16);
                         }
                         catch
                         {
@@ -315,10 +315,10 @@ namespace MS842P_GenerateSettings
 
                     if (replaceCharArray[0].Equals('\\'))
                     {
-                        stringBuilder = new string(replaceCharArray, 1, 2);
+                        hexDigits = new string(replaceCharArray, 1, 2);
                         try
                         {
-                            settingsByteArray[i++] = Convert.ToByte(stringBuilder, 16);
+                            settingsByteArray[i++] = Convert.ToByte(hexDigits, 16);
                         }
                         catch
                         {
@@ -578,22 +578,22 @@ namespace MS842P_GenerateSettings
             if (CreateSettingFromGui())
             {
                 Stream myStream;
-                SaveFileDialog openFileDialog1 = new SaveFileDialog();
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 if (!settingNameTextBox.Text.Equals(""))
                 {
-                    openFileDialog1.FileName = settingNameTextBox.Text;
+                    saveFileDialog1.FileName = settingNameTextBox.Text;
                 }
                 else
                 {
-                    openFileDialog1.FileName = "Setting";
+                    saveFileDialog1.FileName = "Setting";
                 }
-                openFileDialog1.Filter = "MS842P files|*.ms842p|All files (*.*)|*.*";
-                openFileDialog1.FilterIndex = 1;
-                openFileDialog1.RestoreDirectory = true;
+                saveFileDialog1.Filter = "MS842P files|*.ms842p|All files (*.*)|*.*";
+                saveFileDialog1.FilterIndex = 1;
+                saveFileDialog1.RestoreDirectory = true;
 
-                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    if ((myStream = openFileDialog1.OpenFile()) != null)
+                    if ((myStream = saveFileDialog1.OpenFile()) != null)
                     {
                         // The file holds exactly the 38-byte image, with no header.
                         myStream.Write(settingsByteArray, 0, settingsByteArray.Length);
@@ -608,9 +608,9 @@ namespace MS842P_GenerateSettings
         /// </summary>
         private void myPrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
-            RectangleF marginBounds = e.PageSettings.PrintableArea;
-            float ratio = marginBounds.Height / marginBounds.Width;
-            Bitmap bitmap = new Bitmap((int)marginBounds.Width, (int)marginBounds.Height);
+            RectangleF printableArea = e.PageSettings.PrintableArea;
+            float ratio = printableArea.Height / printableArea.Width;
+            Bitmap bitmap = new Bitmap((int)printableArea.Width, (int)printableArea.Height);
             int y = 20;
             foreach (Control c in CodePanel.Controls)
             {
@@ -624,7 +624,7 @@ namespace MS842P_GenerateSettings
 
             // The height is width times the page's own aspect ratio, so the bitmap is scaled
             // without distortion.
-            e.Graphics.DrawImage(bitmap, marginBounds.Left, marginBounds.Top, marginBounds.Width, ratio * marginBounds.Width);
+            e.Graphics.DrawImage(bitmap, printableArea.Left, printableArea.Top, printableArea.Width, ratio * printableArea.Width);
             bitmap.Dispose();
 
         }
