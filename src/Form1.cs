@@ -82,7 +82,7 @@ namespace MS842P_GenerateSettings
         private void InitialGui(byte[] settings)
         {
             // Byte 0 is the low half of the word. For example, bytes 0x21,0x03 give 0x0321.
-            UInt16 value = (UInt16)(((UInt16)settings[1] << 8) | ((UInt16)settings[0]));
+            UInt16 value = (UInt16)((settings[1] << 8) | settings[0]);
             int index;
             StringBuilder preambleStringBuilder = new StringBuilder();
             StringBuilder postambleStringBuilder = new StringBuilder();
@@ -90,23 +90,23 @@ namespace MS842P_GenerateSettings
             // Word 0 layout: bits 0-2 buffer, 3-4 dongle, 5 connection beep, 6-7 connect time, 8
             // good-read beep, 9 power saving, 10 scan mode, 11-12 terminator. CreateSettingFromGui
             // packs the same positions.
-            bufferMode.SelectedIndex = (int)(value & 0x0007);
-            dongleMode.SelectedIndex = (int)((value >> 3) & 0x0003);
-            connectionBeepCheckbox.Checked = ((value >> 5) & 0x0001) == 1? true: false;
-            connectTime.SelectedIndex = (int)((value >> 6) & 0x0003);
-            goodReadBeepCheckbox.Checked = ((value >> 8) & 0x0001) == 1? true : false;
-            powerSavingCheckbox.Checked = ((value >> 9) & 0x0001) == 1 ? true : false;
-            engineScanMode.SelectedIndex = (int)((value >> 10) & 0x0001);
-            comboBoxTerminator.SelectedIndex = (int)((value >> 11) & 0x0003);
+            bufferMode.SelectedIndex = value & 0x0007;
+            dongleMode.SelectedIndex = (value >> 3) & 0x0003;
+            connectionBeepCheckbox.Checked = ((value >> 5) & 0x0001) == 1;
+            connectTime.SelectedIndex = (value >> 6) & 0x0003;
+            goodReadBeepCheckbox.Checked = ((value >> 8) & 0x0001) == 1;
+            powerSavingCheckbox.Checked = ((value >> 9) & 0x0001) == 1;
+            engineScanMode.SelectedIndex = (value >> 10) & 0x0001;
+            comboBoxTerminator.SelectedIndex = (value >> 11) & 0x0003;
 
-            value = (UInt16)(((UInt16)settings[3] << 8) | ((UInt16)settings[2]));
+            value = (UInt16)((settings[3] << 8) | settings[2]);
             // Word 1 layout: bits 0-2 block delay, 3-5 char delay, 6-7 case, 8-11 language, 12
             // numeric keypad.
-            kbBlockDelay.SelectedIndex = (int)(value & 0x0007);
-            kbCharDelay.SelectedIndex = (int)((value >> 3) & 0x0007);
-            kbCase.SelectedIndex = (int)((value >> 6) & 0x0003);
-            kbLanguage.SelectedIndex = (int)((value >> 8) & 0x000F);
-            kbNumKeypad.SelectedIndex = (int)((value >> 12) & 0x0001);
+            kbBlockDelay.SelectedIndex = value & 0x0007;
+            kbCharDelay.SelectedIndex = (value >> 3) & 0x0007;
+            kbCase.SelectedIndex = (value >> 6) & 0x0003;
+            kbLanguage.SelectedIndex = (value >> 8) & 0x000F;
+            kbNumKeypad.SelectedIndex = (value >> 12) & 0x0001;
 
             // A 0xFF byte marks an unused slot and is skipped, wherever it appears. Every other
             // byte is shown as "\XX", so the byte 0x41 comes back as "\41" and not as "A".
@@ -188,16 +188,16 @@ namespace MS842P_GenerateSettings
                     | ((engineScanMode.SelectedIndex) << 10) 
                     | ((comboBoxTerminator.SelectedIndex) << 11);
             // Stored low byte first, matching the way InitialGui reads it.
-            settingsByteArray[0] = (byte)((uint)value & 0xFF);
-            settingsByteArray[1] = (byte)(((uint)value >> 8) & 0xFF);
+            settingsByteArray[0] = (byte)(value & 0xFF);
+            settingsByteArray[1] = (byte)((value >> 8) & 0xFF);
 
             value = kbBlockDelay.SelectedIndex
                     | (kbCharDelay.SelectedIndex << 3)
                     | (kbCase.SelectedIndex << 6)
                     | (kbLanguage.SelectedIndex << 8)
                     | (kbNumKeypad.SelectedIndex << 12);
-            settingsByteArray[2] = (byte)((uint)value & 0xFF);
-            settingsByteArray[3] = (byte)(((uint)value >> 8) & 0xFF);
+            settingsByteArray[2] = (byte)(value & 0xFF);
+            settingsByteArray[3] = (byte)((value >> 8) & 0xFF);
 
             // Each plain character becomes one byte, and "\XX" becomes one byte from two hex
             // digits. So at most 16 bytes fit in slots 4-19, whatever the text length.
@@ -356,7 +356,7 @@ namespace MS842P_GenerateSettings
         private void buttonGenerate_Click(object sender, EventArgs e)
         {
             int i;
-            StringBuilder barcodeStringBuilder = new StringBuilder(); ;
+            StringBuilder barcodeStringBuilder = new StringBuilder();
             if (CreateSettingFromGui())
             {
                  settingStringTextBox.Text = String.Empty;
@@ -489,7 +489,7 @@ namespace MS842P_GenerateSettings
                     int checkSum = 0;
                     for (i = 0; i < settingsByteArray.Length; i++)
                     {
-                        checkSum += (int)((uint)settingsByteArray[i]);
+                        checkSum += settingsByteArray[i];
                     }
                     // The two's-complement negation makes the byte sum plus this value equal 0
                     // modulo 0x10000. For a sum of 0x0123, the two bytes are FE DD.
