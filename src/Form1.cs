@@ -398,8 +398,7 @@ namespace MS842P_GenerateSettings
 
                     CodePanel.Controls.Add(valueLabel);
                     var QRCodeRendering = new MessagingToolkit.QRCode.Codec.QRCodeEncoder();
-                    Image qrImage = (Image)QRCodeRendering.Encode(barcodeStringBuilder.ToString());
-                    picBox.Image = qrImage;
+                    picBox.Image = QRCodeRendering.Encode(barcodeStringBuilder.ToString());
                     CodePanel.Controls.Add(picBox);
 
                 }
@@ -411,7 +410,6 @@ namespace MS842P_GenerateSettings
                     int labelHeight = 13;
                     int chunkIndex = 0;
                     string[] chunk = new string[20];
-                    string strNewLine = Environment.NewLine;
                     for (i = 0; i < settingsByteArray.Length; i++)
                     {
                         // Bytes 0-3 are always sent. Any other byte is sent only when it differs
@@ -457,14 +455,13 @@ namespace MS842P_GenerateSettings
 
                     CodePanel.Controls.Add(labelStart);
                     settingStringTextBox.AppendText(labelStart.Text);
-                    settingStringTextBox.AppendText(strNewLine);
+                    settingStringTextBox.AppendText(Environment.NewLine);
                     PictureBox picSTART = new System.Windows.Forms.PictureBox();
                     // Each label and barcode pair advances verticalPos. The next pair starts
                     // barcodeHeight + swDistance lower.
                     picSTART.Location = new System.Drawing.Point(2, verticalPos = verticalPos + labelHeight);
                     picSTART.Size = new System.Drawing.Size(200, barcodeHeight);
-                    System.Drawing.Image code128Image = GenCode128.Code128Rendering.MakeBarcodeImage(labelStart.Text, 1, true);
-                    picSTART.Image = code128Image;
+                    picSTART.Image = GenCode128.Code128Rendering.MakeBarcodeImage(labelStart.Text, 1, true);
                     CodePanel.Controls.Add(picSTART);
 
                     for (i = 0; i < chunkIndex; i++)
@@ -476,12 +473,11 @@ namespace MS842P_GenerateSettings
                         label.Text = chunk[i];
                         CodePanel.Controls.Add(label);
                         settingStringTextBox.AppendText(label.Text);
-                        settingStringTextBox.AppendText(strNewLine);
+                        settingStringTextBox.AppendText(Environment.NewLine);
                         PictureBox picWord = new System.Windows.Forms.PictureBox();
                         picWord.Location = new System.Drawing.Point(2, verticalPos = verticalPos + labelHeight);
                         picWord.Size = new System.Drawing.Size(200, barcodeHeight);
-                        code128Image = GenCode128.Code128Rendering.MakeBarcodeImage(chunk[i], 1, true);
-                        picWord.Image = code128Image;
+                        picWord.Image = GenCode128.Code128Rendering.MakeBarcodeImage(chunk[i], 1, true);
                         CodePanel.Controls.Add(picWord);
                     }
 
@@ -507,12 +503,11 @@ namespace MS842P_GenerateSettings
                     checkLabel.Text = checksumStringBuilder.ToString();
                     CodePanel.Controls.Add(checkLabel);
                     settingStringTextBox.AppendText(checkLabel.Text);
-                    settingStringTextBox.AppendText(strNewLine);
+                    settingStringTextBox.AppendText(Environment.NewLine);
                     PictureBox picCheck = new System.Windows.Forms.PictureBox();
                     picCheck.Location = new System.Drawing.Point(2, verticalPos = verticalPos + labelHeight);
                     picCheck.Size = new System.Drawing.Size(200, barcodeHeight);
-                    code128Image = GenCode128.Code128Rendering.MakeBarcodeImage(checkLabel.Text, 1, true);
-                    picCheck.Image = code128Image;
+                    picCheck.Image = GenCode128.Code128Rendering.MakeBarcodeImage(checkLabel.Text, 1, true);
                     CodePanel.Controls.Add(picCheck);
                 }
             }
@@ -652,7 +647,6 @@ namespace MS842P_GenerateSettings
                 // raises does nothing, because the index is 0.
                 preambleEZAppend.SelectedIndex = 0;
             }
-            return;
         }
 
         private void postambleEZAppend_SelectedIndexChanged(object sender, EventArgs e)
@@ -662,7 +656,6 @@ namespace MS842P_GenerateSettings
                 postambleTextBox.AppendText(functionCodesMapping[(postambleEZAppend.SelectedIndex - 1)]);
                 postambleEZAppend.SelectedIndex = 0;
             }
-            return;
         }
     }
 }
