@@ -372,7 +372,7 @@ namespace MS842P_GenerateSettings
                  }
                 if (QRCodeRadioButton.Checked)
                 {
-                    int length = 38;
+                    int length = settingsByteArray.Length;
                     // Swaps the two bytes so the length prints low byte first: 38 = 0x0026 becomes
                     // 0x2600, and prints as "2600".
                     length = ((length >> 8) & 0xFF) + ((length << 8) & 0xFF00);
