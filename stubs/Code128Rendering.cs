@@ -8,21 +8,21 @@ namespace GenCode128
     public static class Code128Rendering
     {
         /// <summary>
-        /// Draws InputData as a Code 128 barcode 30 pixels tall, each module BarWeight pixels wide,
-        /// with a quiet zone of 10 modules on both sides when AddQuietZone is set.
+        /// Draws content as a Code 128 barcode 30 pixels tall, each module barWeight pixels wide,
+        /// with a quiet zone of 10 modules on both sides when addQuietZone is set.
         /// </summary>
-        public static Image MakeBarcodeImage(string InputData, int BarWeight, bool AddQuietZone)
+        public static Image MakeBarcodeImage(string content, int barWeight, bool addQuietZone)
         {
-            bool[] modules = new Code128Writer().encode(InputData);
-            int quietZone = AddQuietZone ? 10 : 0;
-            Bitmap image = new Bitmap((modules.Length + 2 * quietZone) * BarWeight, 30);
+            bool[] modules = new Code128Writer().encode(content);
+            int quietZone = addQuietZone ? 10 : 0;
+            Bitmap image = new Bitmap((modules.Length + 2 * quietZone) * barWeight, 30);
             using (Graphics graphics = Graphics.FromImage(image))
             {
                 graphics.Clear(Color.White);
                 for (int i = 0; i < modules.Length; i++)
                 {
                     if (modules[i])
-                        graphics.FillRectangle(Brushes.Black, (quietZone + i) * BarWeight, 0, BarWeight, 30);
+                        graphics.FillRectangle(Brushes.Black, (quietZone + i) * barWeight, 0, barWeight, 30);
                 }
             }
             return image;
